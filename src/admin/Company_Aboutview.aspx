@@ -1,4 +1,4 @@
-<%@ Page Language="C#" CodeFile="Company_Aboutview.aspx.cs" AutoEventWireup="false" Inherits="Company_Aboutview" MasterPageFile="masterpage.master" CodePage="65001" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Company_Aboutview" MasterPageFile="masterpage.master" CodePage="65001" %>
 <asp:Content ContentPlaceHolderID="Content" runat="server">
 <% if (AspNetMaker9_Travel_System_Centralized.ew_Empty(Company_About.Export)) { %>
 <script type="text/javascript">
