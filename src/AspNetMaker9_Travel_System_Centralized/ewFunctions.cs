@@ -61,6 +61,7 @@ public partial class AspNetMaker9_Travel_System_Centralized : System.Web.UI.Page
 	public cUploadFiles UploadFiles;
 	public cCompanyAwards CompanyAwards;
 	public cCompanyAwardsDictionary CompanyAwardsDictionary;
+	public cCompanyAwardsDictionary_grid CompanyAwardsDictionary_grid; // Detail grid page object of CompanyAwardsadd
 	public cCountryDictionary CountryDictionary;
 	public cAgents Agents;
 	public cCompanyTermsDictionary CompanyTermsDictionary;
