@@ -65,12 +65,18 @@ public partial class AspNetMaker9_Travel_System_Centralized
 		private SqlTransaction m_Trans;
 		private SqlDataReader m_TempDataReader;
 
-		private SqlCommand GetCommand(string sql) {
-			if (Conn == null) {
-				Conn = new SqlConnection(EW_DB_CONNECTION_STRING);
-				Conn.Open();
+		private SqlConnection DbConn {
+			get {
+				if (Conn == null) {
+					Conn = new SqlConnection(EW_DB_CONNECTION_STRING);
+					Conn.Open();
+				}
+				return Conn;
 			}
-			SqlCommand cmd = new SqlCommand(sql, Conn);
+		}
+
+		private SqlCommand GetCommand(string sql) {
+			SqlCommand cmd = new SqlCommand(sql, DbConn);
 			cmd.Transaction = m_Trans;
 			return cmd;
 		}
@@ -132,8 +138,7 @@ public partial class AspNetMaker9_Travel_System_Centralized
 		}
 
 		public void BeginTrans() {
-			GetCommand("").Dispose();
-			m_Trans = Conn.BeginTransaction();
+			m_Trans = DbConn.BeginTransaction();
 		}
 
 		public void CommitTrans() {

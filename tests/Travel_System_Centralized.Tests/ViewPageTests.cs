@@ -86,4 +86,16 @@ public class ViewPageTests
 		Assert.Contains("href=\"Company_Aboutdelete.aspx?AboutID=1\"", html);
 		Assert.Contains("Company_AboutDictionarylist.aspx?showmaster=Company_About&AboutID=1", html);
 	}
+
+	[Fact]
+	public void CompanyAboutViewOffersOnlyTheLinksTheRightsAllow()
+	{
+		m_Site.Db("INSERT OR REPLACE INTO UserLevelPermissions VALUES (1, 'Company_About', 32)");
+		string html = m_Site.Client("viewer").Get("Company_Aboutview.aspx?AboutID=1").Html();
+		Assert.Contains("<div>Flights, Hotels</div>", html);
+		Assert.DoesNotContain("Company_Aboutadd.aspx", html);
+		Assert.DoesNotContain("Company_Aboutedit.aspx", html);
+		Assert.DoesNotContain("Company_Aboutdelete.aspx", html);
+		Assert.DoesNotContain("Company_AboutDictionarylist.aspx", html);
+	}
 }
