@@ -19,6 +19,7 @@ public class EditDeleteTests
 		var response = client.Post("CountryDictionaryedit.aspx", "a_edit=U&x_DictionaryID=2&x_CountryID=2&x_zName=Hashemite+Jordan&x_Summary=S&x_Details=D&x_LanguageID=2");
 		Assert.Equal("/admin/CountryDictionarylist.aspx", response.Location());
 		Assert.Equal("2|Hashemite Jordan|S|D|2|1", m_Site.Db("SELECT CountryID, Name, Summary, Details, LanguageID, UserID_Edit FROM CountryDictionary WHERE DictionaryID = 2"));
+		Assert.Equal("Egypt", m_Site.Db("SELECT Name FROM CountryDictionary WHERE DictionaryID = 1")); // Only the row of the key
 		Assert.Contains("Update succeeded", client.Get("CountryDictionaryedit.aspx?DictionaryID=2").Html());
 	}
 
