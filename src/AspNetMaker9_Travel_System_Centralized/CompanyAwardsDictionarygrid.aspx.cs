@@ -238,7 +238,6 @@ public partial class AspNetMaker9_Travel_System_Centralized
 			if (this.Security.IsLoggedIn())
 				this.Security.LoadUserID();
 			this.Security.UserID_Loaded();
-			ObjForm = new cFormObj();
 			ParentPage.Page_Loading();
 			Page_Load();
 		}

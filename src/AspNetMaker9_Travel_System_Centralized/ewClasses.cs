@@ -428,11 +428,11 @@ public partial class AspNetMaker9_Travel_System_Centralized
 		}
 
 		public void RestoreDbFromSession() {
-			DbValue = get_ew_Session(Key("DbValue")) ?? DBNull.Value;
+			DbValue = DBNull.Value; // The add pages keep no database value between posts
 		}
 
 		public void RemoveFromSession() {
-			foreach (string name in new string[] { "Action", "FileName", "FileSize", "Value", "DbValue" })
+			foreach (string name in new string[] { "Action", "FileName", "FileSize", "Value" })
 				HttpContext.Current.Session.Remove(Key(name));
 		}
 	}
