@@ -244,7 +244,7 @@ INSERT INTO [CompanyTerms] VALUES (2, 2, 'Refund terms');
 -- Translated company terms
 CREATE TABLE [CompanyTermsDictionary] (
     [DictionaryID] INTEGER PRIMARY KEY AUTOINCREMENT,
-    [CompanyTermsID] INTEGER NOT NULL,
+    [CompanyTermsID] INTEGER,
     [LanguageID] INTEGER NOT NULL,
     [Terms] NTEXT
 );

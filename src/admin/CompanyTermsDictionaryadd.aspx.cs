@@ -596,9 +596,6 @@ public partial class CompanyTermsDictionaryadd : AspNetMaker9_Travel_System_Cent
 
 			// Initialize form error message
 			gsFormError = "";
-			if (ew_Empty(CompanyTermsDictionary.CompanyTermsID.FormValue)) {
-				ew_AddMessage(ref gsFormError, Language.Phrase("EnterRequiredField") + " - " + CompanyTermsDictionary.CompanyTermsID.FldCaption);
-			}
 			if (ew_Empty(CompanyTermsDictionary.LanguageID.FormValue)) {
 				ew_AddMessage(ref gsFormError, Language.Phrase("EnterRequiredField") + " - " + CompanyTermsDictionary.LanguageID.FldCaption);
 			}

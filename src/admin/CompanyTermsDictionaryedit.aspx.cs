@@ -602,9 +602,6 @@ public partial class CompanyTermsDictionaryedit : AspNetMaker9_Travel_System_Cen
 
 			// Initialize form error message
 			gsFormError = "";
-			if (ew_Empty(CompanyTermsDictionary.CompanyTermsID.FormValue)) {
-				ew_AddMessage(ref gsFormError, Language.Phrase("EnterRequiredField") + " - " + CompanyTermsDictionary.CompanyTermsID.FldCaption);
-			}
 			if (ew_Empty(CompanyTermsDictionary.LanguageID.FormValue)) {
 				ew_AddMessage(ref gsFormError, Language.Phrase("EnterRequiredField") + " - " + CompanyTermsDictionary.LanguageID.FldCaption);
 			}

@@ -21,6 +21,8 @@ public class DictionaryPageTests
 		Assert.Contains("Arabic", html);
 		Assert.Equal("/admin/CompanyTermsDictionarylist.aspx", client.Post("CompanyTermsDictionaryadd.aspx", "a_add=A&x_CompanyTermsID=2&x_LanguageID=2&x_Terms=%3Cp%3ERefunds+in+7+days%3C%2Fp%3E").Location());
 		Assert.Equal("2|2", m_Site.Db("SELECT CompanyTermsID, LanguageID FROM CompanyTermsDictionary WHERE Terms = '<p>Refunds in 7 days</p>'"));
+		Assert.Equal("/admin/CompanyTermsDictionarylist.aspx", client.Post("CompanyTermsDictionaryadd.aspx", "a_add=A&x_CompanyTermsID=&x_LanguageID=1&x_Terms=No+terms+id").Location());
+		Assert.Equal("1|1", m_Site.Db("SELECT CompanyTermsID IS NULL, LanguageID FROM CompanyTermsDictionary WHERE Terms = 'No terms id'"));
 	}
 
 	[Fact]
