@@ -408,7 +408,8 @@ public partial class UploadFilesadd
 				LoadRowValues(ref dr);
 				return true;
 			}
-			catch (Exception) {
+			catch (Exception e) {
+				FailureMessage = e.Message;
 				return false;
 			}
 			finally {

@@ -24,13 +24,13 @@ INSERT INTO [UserLevelPermissions] VALUES (1, 'Agents', 40);
 CREATE TABLE [Users] (
     [UserID] INTEGER PRIMARY KEY AUTOINCREMENT,
     [UserName] NVARCHAR(50),
-    [Password] NVARCHAR(50),
+    [Password] NVARCHAR(100), -- Salt:hash, see ew_PasswordHash
     [FullName] NVARCHAR(100),
     [UserLevel] INTEGER,
     [CompanyID] INTEGER
 );
-INSERT INTO [Users] VALUES (1, 'admin', 'admin', 'Site Administrator', -1, 1);
-INSERT INTO [Users] VALUES (2, 'viewer', 'viewer', 'Read Only Viewer', 1, 1);
+INSERT INTO [Users] VALUES (1, 'admin', 'NZDSgRyz0KBsQLYbyGMHNA==:830P7/jeyZZACiqiaayNXvNjkkYqQwL/VJlFQb8/k1Q=', 'Site Administrator', -1, 1);
+INSERT INTO [Users] VALUES (2, 'viewer', '/m3qVhtegKcsOBD8PmxzUg==:82b+NXqx36tlxARtxBg5m3NzlnLRF87Va3B4xXomvIw=', 'Read Only Viewer', 1, 1);
 
 -- Companies
 CREATE TABLE [Company] (

@@ -425,7 +425,8 @@ public partial class SiteManagementview : AspNetMaker9_Travel_System_Centralized
 				LoadRowValues(ref dr);
 				return true;
 			}
-		} catch {
+		} catch (Exception e) {
+			FailureMessage = e.Message;
 			return false;
 		} finally {
 			Conn.CloseTempDataReader();

@@ -230,10 +230,11 @@ public partial class AspNetMaker9_Travel_System_Centralized
 			get { return ew_ConvertToInt(get_ew_Session(EW_SESSION_USER_LEVEL_ID)); }
 		}
 
-		// Validate user name and password against the Users table, log in on success
+		// Validate user name and password against the Users table (salt:hash), log in on success
 		public bool ValidateUser(string usr, string pwd) {
 			ArrayList rows = m_Page.Conn.GetRows("SELECT * FROM [dbo].[Users] WHERE [UserName] = '" + ew_AdjustSql(usr) + "'");
-			if (rows.Count == 0 || Convert.ToString(((OrderedDictionary)rows[0])["Password"]) != pwd) {
+			string[] arPassword = rows.Count == 0 ? new string[0] : Convert.ToString(((OrderedDictionary)rows[0])["Password"]).Split(':');
+			if (arPassword.Length != 2 || arPassword[1] != ew_PasswordHash(pwd, arPassword[0])) {
 				set_ew_Session(EW_SESSION_STATUS, ""); // Not logged in
 				return false;
 			}

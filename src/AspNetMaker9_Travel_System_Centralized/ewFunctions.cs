@@ -4,6 +4,7 @@ using System.Collections.Specialized;
 using System.Configuration;
 using System.Globalization;
 using System.IO;
+using System.Security.Cryptography;
 using System.Text;
 using System.Web;
 using System.Web.SessionState;
@@ -42,14 +43,14 @@ public partial class AspNetMaker9_Travel_System_Centralized : System.Web.UI.Page
 	public const int EW_ALLOW_LIST = 8;
 	public const int EW_ALLOW_VIEW = 32;
 
-	// Global variables of the request
-	public static AspNetMakerPage CurrentPage;
-	public static cTable CurrentTable;
-	public static string gsFormError = "";
-	public static string gsExport = "";
-	public static string gsExportFile = "";
-	public static string gsCharset = "";
-	public static string sLookupTblFilter = "";
+	// Global variables of the request (one copy a thread: a request runs on one thread)
+	[ThreadStatic] public static AspNetMakerPage CurrentPage;
+	[ThreadStatic] public static cTable CurrentTable;
+	[ThreadStatic] public static string gsFormError;
+	[ThreadStatic] public static string gsExport;
+	[ThreadStatic] public static string gsExportFile;
+	[ThreadStatic] public static string gsCharset;
+	[ThreadStatic] public static string sLookupTblFilter;
 
 	// Page objects
 	public cLanguage Language;
@@ -227,6 +228,12 @@ public partial class AspNetMaker9_Travel_System_Centralized : System.Web.UI.Page
 	// Encode for a JavaScript string in double quotes
 	public static string ew_JsEncode2(object value) {
 		return Convert.ToString(value).Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("'", "\\'").Replace("\r", "\\r").Replace("\n", "\\n");
+	}
+
+	// Hash of a password as [Users].[Password] keeps it after its salt (base64): PBKDF2 with SHA-256, 10000 rounds
+	public static string ew_PasswordHash(string pwd, string salt) {
+		using (Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(pwd, Convert.FromBase64String(salt), 10000, HashAlgorithmName.SHA256))
+			return Convert.ToBase64String(kdf.GetBytes(32));
 	}
 
 	// Escape a value for an SQL string literal

@@ -426,7 +426,8 @@ public class Company_Aboutview : AspNetMaker9_Travel_System_Centralized, System.
 				if (!(dr.Read())) return false; // no record found
 				this.LoadRowValues(ref dr); // load row values
 				return true;
-			} catch {
+			} catch (Exception e) {
+				this.FailureMessage = e.Message;
 				return false;
 			} finally {
 				this.Conn.CloseTempDataReader();

@@ -555,7 +555,8 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 				// Load row values
 				LoadRowValues(ref dr);
 				functionReturnValue = true;
-			} catch (Exception) {
+			} catch (Exception ex) {
+				this.FailureMessage = ex.Message;
 				return false;
 			} finally {
 				this.Conn.CloseTempDataReader();

@@ -446,7 +446,8 @@ public partial class CountryDictionaryedit : AspNetMaker9_Travel_System_Centrali
 				LoadRowValues(ref dr); // Load row values
 				return true;
 			}
-			catch {
+			catch (Exception ex) {
+				FailureMessage = ex.Message;
 				return false;
 			}
 			finally {

@@ -410,7 +410,8 @@ public partial class CompanyBranchContactDictionaryedit : AspNetMaker9_Travel_Sy
 				LoadRowValues(ref dr); // Load row values
 				return true;
 			}
-			catch {
+			catch (Exception e) {
+				FailureMessage = e.Message;
 				return false;
 			}
 			finally {
@@ -429,7 +430,8 @@ public partial class CompanyBranchContactDictionaryedit : AspNetMaker9_Travel_Sy
 			try {
 				return ew_ConvertToInt(Conn.ExecuteScalar(CompanyBranchContactDictionary.SelectCountSQL)) > 0;
 			}
-			catch {
+			catch (Exception e) {
+				FailureMessage = e.Message;
 				return false;
 			}
 		}

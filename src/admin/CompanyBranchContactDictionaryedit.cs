@@ -29,7 +29,7 @@ namespace ASP
 
 			// Validate form
 			writer.Write("// Validate form\r\nCompanyBranchContactDictionary_edit.ValidateForm = function(fobj) {\r\n");
-			writer.Write("\tif (!ewForms.key) return true;\r\n\tvar infix = \"\";\r\n");
+			writer.Write("\tif (!this.ValidateRequired) return true; // Ignore validation\r\n\tvar infix = \"\";\r\n");
 			writer.Write("\telm = fobj.elements[\"x\" + infix + \"_LanguageID\"];\r\n\t\tif (elm && !ew_HasValue(elm))\r\n\t\t\treturn ew_OnError(this, elm, ewLanguage.Phrase(\"EnterRequiredField\") + \" - ");
 			writer.Write(ewLib.ew_JsEncode2(CompanyBranchContactDictionary.LanguageID.FldCaption));
 			writer.Write("\");\r\n\t\telm = fobj.elements[\"x\" + infix + \"_Title\"];\r\n\t\tif (elm && !ew_HasValue(elm))\r\n\t\t\treturn ew_OnError(this, elm, ewLanguage.Phrase(\"EnterRequiredField\") + \" - ");

@@ -386,7 +386,8 @@ public partial class CompanyTermsDictionaryadd : AspNetMaker9_Travel_System_Cent
 				LoadRowValues(ref dr);
 				return true;
 			}
-			catch (Exception) {
+			catch (Exception e) {
+				FailureMessage = e.Message;
 				return false;
 			}
 			finally {

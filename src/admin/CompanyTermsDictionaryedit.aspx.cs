@@ -402,7 +402,8 @@ public partial class CompanyTermsDictionaryedit : AspNetMaker9_Travel_System_Cen
 				LoadRowValues(ref dr); // Load row values
 				return true;
 			}
-			catch {
+			catch (Exception e) {
+				FailureMessage = e.Message;
 				return false;
 			}
 			finally {

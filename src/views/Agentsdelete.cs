@@ -755,6 +755,7 @@ public class Agentsdelete : AspNetMaker9_Travel_System_Centralized, System.Web.S
                         if (DEBUG_ENABLED) throw;
                         FailureMessage = ex.Message;
                         ProjectData.ClearProjectError();
+                        Conn.RollbackTrans();
                         return false;
                     }
                     if (Operators.CompareString(sKey, "", false) != 0)

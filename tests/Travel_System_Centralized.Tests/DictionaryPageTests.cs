@@ -50,7 +50,9 @@ public class DictionaryPageTests
 	public void CompanyBranchContactDictionaryEditUpdatesTheRowAndRefusesABadSort()
 	{
 		var client = m_Site.Client();
-		Assert.Contains("value=\"Head Office Cairo\"", client.Get("CompanyBranchContactDictionaryedit.aspx?DictionaryID=1").Html());
+		string form = client.Get("CompanyBranchContactDictionaryedit.aspx?DictionaryID=1").Html();
+		Assert.Contains("value=\"Head Office Cairo\"", form);
+		Assert.Contains("if (!this.ValidateRequired) return true;", form); // The client checks run
 		string html = client.Post("CompanyBranchContactDictionaryedit.aspx", "a_edit=U&x_DictionaryID=1&x_BranchID=1&x_LanguageID=1&x_Title=Bad+sort&x_Sort=abc&x_Show=1").Html();
 		Assert.Contains("Incorrect integer", html);
 		Assert.Equal("Head Office Cairo|1", m_Site.Db("SELECT Title, Sort FROM CompanyBranchContactDictionary WHERE DictionaryID = 1"));

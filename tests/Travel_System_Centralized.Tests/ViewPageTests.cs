@@ -64,6 +64,9 @@ public class ViewPageTests
 		var response = client.Post("login.aspx", "username=admin&password=wrong");
 		Assert.Null(response.Location());
 		Assert.Contains("Incorrect user ID or password", response.Html());
+		string stored = m_Site.Db("SELECT Password FROM Users WHERE UserName = 'admin'");
+		Assert.DoesNotContain("admin", stored); // Salt:hash, not the password itself
+		Assert.Null(client.Post("login.aspx", "username=admin&password=" + Uri.EscapeDataString(stored)).Location());
 		Assert.Equal("/admin/login.aspx", client.Get("SiteManagementview.aspx?ID=1").Location());
 	}
 
