@@ -79,11 +79,8 @@ namespace ASP {
                 emptywrk = true;
                 if (global::AspNetMaker9_Travel_System_Centralized.ew_IsArrayList(CompanyAwards.CompanyID.EditValue)) {
                     alwrk = ((global::System.Collections.ArrayList)(CompanyAwards.CompanyID.EditValue));
-                    int alwrkcnt;
-                    alwrkcnt = alwrk.Count;
-                    int alwrkcntr;
-                    alwrkcntr = 0;
-                    for (; (alwrkcntr <= (alwrkcnt - 1)); alwrkcntr = (alwrkcntr + 1)) {
+                    int alwrkcnt = alwrk.Count;
+                    for (int alwrkcntr = 0; (alwrkcntr <= (alwrkcnt - 1)); alwrkcntr = (alwrkcntr + 1)) {
                         odwrk = ((global::System.Collections.Specialized.OrderedDictionary)(alwrk[alwrkcntr]));
                         if (global::AspNetMaker9_Travel_System_Centralized.ew_SameStr(odwrk[0], CompanyAwards.CompanyID.CurrentValue)) {
                             selwrk = " selected=\"selected\"";

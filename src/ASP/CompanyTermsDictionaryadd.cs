@@ -86,11 +86,9 @@ namespace ASP {
                     emptywrk = true;
                     if (global::AspNetMaker9_Travel_System_Centralized.ew_IsArrayList(((object)(CompanyTermsDictionary.CompanyTermsID.EditValue)))) {
                         alwrk = ((global::System.Collections.ArrayList)(((object)(CompanyTermsDictionary.CompanyTermsID.EditValue))));
-                        int global_intnum1 = 0;
-                        int global_intnum2 = (alwrk.Count - 1);
-                        int global_i;
-                        for (global_i = global_intnum1; (global_i <= global_intnum2); global_i = (global_i + 1)) {
-                            odwrk = ((global::System.Collections.Specialized.OrderedDictionary)(alwrk[global_i]));
+                        int alwrkcnt = alwrk.Count;
+                        for (int alwrkcntr = 0; (alwrkcntr <= (alwrkcnt - 1)); alwrkcntr = (alwrkcntr + 1)) {
+                            odwrk = ((global::System.Collections.Specialized.OrderedDictionary)(alwrk[alwrkcntr]));
                             if (global::AspNetMaker9_Travel_System_Centralized.ew_SameStr(((object)(odwrk[0])), ((object)(CompanyTermsDictionary.CompanyTermsID.CurrentValue)))) {
                                 selwrk = " selected=\"selected\"";
                                 emptywrk = false;
@@ -127,11 +125,9 @@ namespace ASP {
                 emptywrk = true;
                 if (global::AspNetMaker9_Travel_System_Centralized.ew_IsArrayList(((object)(CompanyTermsDictionary.LanguageID.EditValue)))) {
                     alwrk = ((global::System.Collections.ArrayList)(((object)(CompanyTermsDictionary.LanguageID.EditValue))));
-                    int global_intnum3 = 0;
-                    int global_intnum4 = (alwrk.Count - 1);
-                    int global_i;
-                    for (global_i = global_intnum3; (global_i <= global_intnum4); global_i = (global_i + 1)) {
-                        odwrk = ((global::System.Collections.Specialized.OrderedDictionary)(alwrk[global_i]));
+                    int alwrkcnt = alwrk.Count;
+                    for (int alwrkcntr = 0; (alwrkcntr <= (alwrkcnt - 1)); alwrkcntr = (alwrkcntr + 1)) {
+                        odwrk = ((global::System.Collections.Specialized.OrderedDictionary)(alwrk[alwrkcntr]));
                         if (global::AspNetMaker9_Travel_System_Centralized.ew_SameStr(((object)(odwrk[0])), ((object)(CompanyTermsDictionary.LanguageID.CurrentValue)))) {
                             selwrk = " selected=\"selected\"";
                             emptywrk = false;

@@ -89,9 +89,8 @@ public class CompanyTermsDictionaryedit : global::CompanyTermsDictionaryedit {
 			if (AspNetMaker9_Travel_System_Centralized.ew_IsArrayList(CompanyTermsDictionary.CompanyTermsID.EditValue)) {
 				alwrk = (ArrayList) CompanyTermsDictionary.CompanyTermsID.EditValue;
 				int alwrkcnt = alwrk.Count;
-				int alwrkcntm1 = alwrkcnt - 1;
-				for (int i = 0; i <= alwrkcntm1; i++) {
-					odwrk = (System.Collections.Specialized.OrderedDictionary) alwrk[i];
+				for (int alwrkcntr = 0; alwrkcntr <= alwrkcnt - 1; alwrkcntr++) {
+					odwrk = (System.Collections.Specialized.OrderedDictionary) alwrk[alwrkcntr];
 					if (AspNetMaker9_Travel_System_Centralized.ew_SameStr(odwrk[0], CompanyTermsDictionary.CompanyTermsID.CurrentValue)) {
 						selwrk = " selected=\"selected\"";
 						emptywrk = false;
@@ -128,9 +127,8 @@ public class CompanyTermsDictionaryedit : global::CompanyTermsDictionaryedit {
 			if (AspNetMaker9_Travel_System_Centralized.ew_IsArrayList(CompanyTermsDictionary.LanguageID.EditValue)) {
 				alwrk = (ArrayList) CompanyTermsDictionary.LanguageID.EditValue;
 				int alwrkcnt = alwrk.Count;
-				int alwrkcntm1 = alwrkcnt - 1;
-				for (int j = 0; j <= alwrkcntm1; j++) {
-					odwrk = (System.Collections.Specialized.OrderedDictionary) alwrk[j];
+				for (int alwrkcntr = 0; alwrkcntr <= alwrkcnt - 1; alwrkcntr++) {
+					odwrk = (System.Collections.Specialized.OrderedDictionary) alwrk[alwrkcntr];
 					if (AspNetMaker9_Travel_System_Centralized.ew_SameStr(odwrk[0], CompanyTermsDictionary.LanguageID.CurrentValue)) {
 						selwrk = " selected=\"selected\"";
 						emptywrk = false;
