@@ -105,7 +105,7 @@ foreach (object RecKey in Company_AboutDictionary_delete.RecKeys) {
       while (Company_AboutDictionary_delete.Recordset.Read()) {
          Company_AboutDictionary_delete.RecCnt = checked(Company_AboutDictionary_delete.RecCnt + 1);
          Company_AboutDictionary.ResetAttrs();
-         Company_AboutDictionary.RowType = 1; // Render view type
+         Company_AboutDictionary.RowType = AspNetMaker9_Travel_System_Centralized.EW_ROWTYPE_VIEW; // Render view type
 
          // Get the field contents
          Company_AboutDictionary_delete.LoadRowValues(ref Company_AboutDictionary_delete.Recordset); // Load row values

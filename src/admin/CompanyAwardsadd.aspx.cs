@@ -430,7 +430,7 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 			}
 
 			// Render row based on row type
-			CompanyAwards.RowType = 2; // Render add type
+			CompanyAwards.RowType = EW_ROWTYPE_ADD; // Render add type
 
 			// Reset common attributes for all row types
 			CompanyAwards.ResetAttrs();
@@ -624,7 +624,7 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 		{
 			CompanyAwards.Row_Rendering();
 
-			if (CompanyAwards.RowType == 1) { // View row
+			if (CompanyAwards.RowType == EW_ROWTYPE_VIEW) { // View row
 
 				// CompanyID
 				if (ew_NotEmpty(CompanyAwards.CompanyID.CurrentValue)) {
@@ -792,7 +792,7 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 				CompanyAwards.Date_Add.LinkCustomAttributes = "";
 				CompanyAwards.Date_Add.HrefValue = "";
 				CompanyAwards.Date_Add.TooltipValue = "";
-			} else if (CompanyAwards.RowType == 2) { // Add row
+			} else if (CompanyAwards.RowType == EW_ROWTYPE_ADD) { // Add row
 
 				// CompanyID
 				CompanyAwards.CompanyID.EditCustomAttributes = "class='Company'";
@@ -885,7 +885,7 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 				CompanyAwards.Date_Add.HrefValue = "";
 			} // End add row
 
-			if (CompanyAwards.RowType == 2 || CompanyAwards.RowType == 3 || CompanyAwards.RowType == 4) { // Add/Edit/Search row
+			if (CompanyAwards.RowType == EW_ROWTYPE_ADD || CompanyAwards.RowType == EW_ROWTYPE_EDIT || CompanyAwards.RowType == EW_ROWTYPE_SEARCH) { // Add/Edit/Search row
 				CompanyAwards.SetupFieldTitles();
 			}
 			if (CompanyAwards.RowType != 6) // Aggregate row not rendered

@@ -377,7 +377,7 @@ public class Company_Aboutview : AspNetMaker9_Travel_System_Centralized, System.
 			if (strRedirect != "") this.Page_Terminate(strRedirect);
 
 			// Render row
-			this.Company_About.RowType = 1; // Render view
+			this.Company_About.RowType = EW_ROWTYPE_VIEW; // Render view
 			this.Company_About.ResetAttrs();
 			this.RenderRow();
 		}
@@ -474,7 +474,7 @@ public class Company_Aboutview : AspNetMaker9_Travel_System_Centralized, System.
 			// Date_Add
 			// UserID_Edit
 			// Date_Edit
-			if (this.Company_About.RowType == 1) { // View row
+			if (this.Company_About.RowType == EW_ROWTYPE_VIEW) { // View row
 				// Title_Unused
 
 				this.Company_About.Title_Unused.ViewValue = this.Company_About.Title_Unused.CurrentValue;

@@ -366,7 +366,7 @@ public partial class SiteManagementview : AspNetMaker9_Travel_System_Centralized
 		if (sReturnUrl != "") Page_Terminate(sReturnUrl);
 
 		// Render row
-		SiteManagement.RowType = 1; // Render view
+		SiteManagement.RowType = EW_ROWTYPE_VIEW; // Render view
 		SiteManagement.ResetAttrs();
 		RenderRow();
 	}
@@ -491,7 +491,7 @@ public partial class SiteManagementview : AspNetMaker9_Travel_System_Centralized
 
 		// Row Type = VIEW
 
-		if (SiteManagement.RowType == 1) {
+		if (SiteManagement.RowType == EW_ROWTYPE_VIEW) {
 
 			// TitleAR
 			SiteManagement.TitleAR.ViewValue = SiteManagement.TitleAR.CurrentValue;
