@@ -6,6 +6,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Data.Common;
+using System.IO;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlClient
@@ -19,8 +20,8 @@ namespace System.Data.SqlClient
 		{
 			SqliteConnectionStringBuilder sb = new SqliteConnectionStringBuilder(connectionString);
 			string dir = Convert.ToString(AppDomain.CurrentDomain.GetData("DataDirectory"));
-			if (dir == "") dir = IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data");
-			m_File = IO.Path.GetFullPath(sb.DataSource.Replace("|DataDirectory|", dir + IO.Path.DirectorySeparatorChar));
+			if (dir == "") dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data");
+			m_File = Path.GetFullPath(sb.DataSource.Replace("|DataDirectory|", dir + Path.DirectorySeparatorChar));
 		}
 
 		public void Open()

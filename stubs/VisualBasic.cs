@@ -1,4 +1,4 @@
-// Stand-in for the two members of Microsoft.VisualBasic that the NuGet build of that library
+// Stand-in for the members of Microsoft.VisualBasic that the NuGet build of that library
 // (the one that runs under Mono here) lacks: Information.IsDBNull/IsNumeric/IsArray and Interaction.IIf.
 using System;
 using System.Globalization;

@@ -133,7 +133,6 @@ public partial class AspNetMaker9_Travel_System_Centralized : System.Web.UI.Page
 
 	// Page file name of a URL
 	public static string ew_GetPageName(string url) {
-		url = Convert.ToString(url);
 		int p = url.IndexOf("?");
 		if (p >= 0) url = url.Substring(0, p);
 		return url.Substring(url.LastIndexOf("/") + 1);
