@@ -96,24 +96,21 @@ public partial class CompanyTermsDictionaryadd : AspNetMaker9_Travel_System_Cent
 
 			// Message
 			string sMessage = Message;
-			string message = sMessage;
-			Message_Showing(ref message, "");
-			if (ew_NotEmpty(message)) {
-				ew_Write("<p class=\"ewMessage\">" + message + "</p>");
+			Message_Showing(ref sMessage, "");
+			if (ew_NotEmpty(sMessage)) {
+				ew_Write("<p class=\"ewMessage\">" + sMessage + "</p>");
 				set_ew_Session("Travel_System_Centralized_Message", "");
 			}
 			string sSuccessMessage = SuccessMessage;
-			message = sSuccessMessage;
-			Message_Showing(ref message, "success");
-			if (ew_NotEmpty(message)) {
-				ew_Write("<p class=\"ewSuccessMessage\">" + message + "</p>");
+			Message_Showing(ref sSuccessMessage, "success");
+			if (ew_NotEmpty(sSuccessMessage)) {
+				ew_Write("<p class=\"ewSuccessMessage\">" + sSuccessMessage + "</p>");
 				set_ew_Session("Travel_System_Centralized_Success_Message", "");
 			}
 			string sFailureMessage = FailureMessage;
-			message = sFailureMessage;
-			Message_Showing(ref message, "failure");
-			if (ew_NotEmpty(message)) {
-				ew_Write("<p class=\"ewErrorMessage\">" + message + "</p>");
+			Message_Showing(ref sFailureMessage, "failure");
+			if (ew_NotEmpty(sFailureMessage)) {
+				ew_Write("<p class=\"ewErrorMessage\">" + sFailureMessage + "</p>");
 				set_ew_Session("Travel_System_Centralized_Failure_Message", "");
 			}
 		} // Show message
@@ -399,14 +396,14 @@ public partial class CompanyTermsDictionaryadd : AspNetMaker9_Travel_System_Cent
 		public void LoadRowValues(ref SqlDataReader dr)
 		{
 			if (dr == null) return;
-			OrderedDictionary rsNew = Conn.GetRow(ref dr);
+			OrderedDictionary row = Conn.GetRow(ref dr);
 
 			// Call Row Selected event
-			CompanyTermsDictionary.Row_Selected(ref rsNew);
-			CompanyTermsDictionary.DictionaryID.DbValue = rsNew["DictionaryID"];
-			CompanyTermsDictionary.CompanyTermsID.DbValue = rsNew["CompanyTermsID"];
-			CompanyTermsDictionary.LanguageID.DbValue = rsNew["LanguageID"];
-			CompanyTermsDictionary.Terms.DbValue = rsNew["Terms"];
+			CompanyTermsDictionary.Row_Selected(ref row);
+			CompanyTermsDictionary.DictionaryID.DbValue = row["DictionaryID"];
+			CompanyTermsDictionary.CompanyTermsID.DbValue = row["CompanyTermsID"];
+			CompanyTermsDictionary.LanguageID.DbValue = row["LanguageID"];
+			CompanyTermsDictionary.Terms.DbValue = row["Terms"];
 		}
 
 		// Load old record
@@ -437,7 +434,7 @@ public partial class CompanyTermsDictionaryadd : AspNetMaker9_Travel_System_Cent
 
 			// Call Row Rendering event
 			CompanyTermsDictionary.Row_Rendering();
-			if (CompanyTermsDictionary.RowType == AspNetMaker9_Travel_System_Centralized.EW_ROWTYPE_VIEW) { // View row
+			if (CompanyTermsDictionary.RowType == EW_ROWTYPE_VIEW) { // View row
 
 				// DictionaryID
 				CompanyTermsDictionary.DictionaryID.ViewValue = CompanyTermsDictionary.DictionaryID.CurrentValue;
@@ -600,24 +597,19 @@ public partial class CompanyTermsDictionaryadd : AspNetMaker9_Travel_System_Cent
 			if (ew_Empty(CompanyTermsDictionary.LanguageID.FormValue)) {
 				ew_AddMessage(ref gsFormError, Language.Phrase("EnterRequiredField") + " - " + CompanyTermsDictionary.LanguageID.FldCaption);
 			}
-			string sCustomError = "";
 			bool ValidateForm = ew_Empty(gsFormError);
 
-			// Return validate result
-			bool bValidateFormResult = ValidateForm;
-
 			// Call Form Custom Validate event
-			sCustomError = "";
-			bValidateFormResult = bValidateFormResult && Form_CustomValidate(ref sCustomError);
+			string sCustomError = "";
+			ValidateForm = ValidateForm && Form_CustomValidate(ref sCustomError);
 			ew_AddMessage(ref gsFormError, sCustomError);
-			return bValidateFormResult;
+			return ValidateForm;
 		} // Validate form
 
 		//
 		// Add record
 		//
 		public bool AddRow(OrderedDictionary RsOld) {
-			bool result;
 			bool AddRow = false;
 			OrderedDictionary rsNew = new OrderedDictionary();
 			try {
@@ -669,8 +661,7 @@ public partial class CompanyTermsDictionaryadd : AspNetMaker9_Travel_System_Cent
 				// Call Row Inserted event
 				CompanyTermsDictionary.Row_Inserted(RsOld, rsNew);
 			}
-			result = AddRow;
-			return result;
+			return AddRow;
 		}
 
 		//

@@ -72,24 +72,21 @@ public partial class UploadFilesadd
 
 			// Message
 			string sMessage = Message;
-			string message = sMessage;
-			Message_Showing(ref message, "");
-			if (ew_NotEmpty(message)) {
-				ew_Write("<p class=\"ewMessage\">" + message + "</p>");
+			Message_Showing(ref sMessage, "");
+			if (ew_NotEmpty(sMessage)) {
+				ew_Write("<p class=\"ewMessage\">" + sMessage + "</p>");
 				set_ew_Session("Travel_System_Centralized_Message", "");
 			}
 			string sSuccessMessage = SuccessMessage;
-			message = sSuccessMessage;
-			Message_Showing(ref message, "success");
-			if (ew_NotEmpty(message)) {
-				ew_Write("<p class=\"ewSuccessMessage\">" + message + "</p>");
+			Message_Showing(ref sSuccessMessage, "success");
+			if (ew_NotEmpty(sSuccessMessage)) {
+				ew_Write("<p class=\"ewSuccessMessage\">" + sSuccessMessage + "</p>");
 				set_ew_Session("Travel_System_Centralized_Success_Message", "");
 			}
 			string sFailureMessage = FailureMessage;
-			message = sFailureMessage;
-			Message_Showing(ref message, "failure");
-			if (ew_NotEmpty(message)) {
-				ew_Write("<p class=\"ewErrorMessage\">" + message + "</p>");
+			Message_Showing(ref sFailureMessage, "failure");
+			if (ew_NotEmpty(sFailureMessage)) {
+				ew_Write("<p class=\"ewErrorMessage\">" + sFailureMessage + "</p>");
 				set_ew_Session("Travel_System_Centralized_Failure_Message", "");
 			}
 		} // Show message
@@ -317,18 +314,16 @@ public partial class UploadFilesadd
 		// Get upload files
 		//
 		public void GetUploadFiles() {
-			int indent = this.ObjForm.Index;
+			int index = this.ObjForm.Index;
 			this.ObjForm.Index = 0;
-			bool bValidate = ew_NotEmpty(this.ObjForm.GetValue("a_confirm"));
-			this.ObjForm.Index = indent;
+			bool confirmPage = ew_NotEmpty(this.ObjForm.GetValue("a_confirm"));
+			this.ObjForm.Index = index;
 			UploadFiles.zUpload.Upload.Index = this.ObjForm.Index;
 			UploadFiles.zUpload.Upload.RestoreDbFromSession();
-			if (bValidate)
+			if (confirmPage)
 				UploadFiles.zUpload.Upload.RestoreFromSession();
 			else {
-				cFormObj objForm = this.ObjForm;
-				UploadFiles.zUpload.Upload.SetForm(ref objForm);
-				this.ObjForm = objForm;
+				UploadFiles.zUpload.Upload.SetForm(ref this.ObjForm);
 				if (!UploadFiles.zUpload.Upload.UploadFile()) {
 					ew_Write(UploadFiles.zUpload.Upload.Message);
 					Page_Terminate("");
@@ -421,18 +416,18 @@ public partial class UploadFilesadd
 		public void LoadRowValues(ref SqlDataReader dr)
 		{
 			if (dr == null) return;
-			OrderedDictionary rsNew = Conn.GetRow(ref dr);
+			OrderedDictionary row = Conn.GetRow(ref dr);
 
 			// Call Row Selected event
-			UploadFiles.Row_Selected(ref rsNew);
-			UploadFiles.UploadID.DbValue = rsNew["UploadID"];
-			UploadFiles.CompanyID.DbValue = rsNew["CompanyID"];
-			UploadFiles.zUpload.Upload.DbValue = rsNew["Upload"];
-			UploadFiles.Title.DbValue = rsNew["Title"];
-			UploadFiles.UserID_Add.DbValue = rsNew["UserID_Add"];
-			UploadFiles.Date_Add.DbValue = rsNew["Date_Add"];
-			UploadFiles.UserID_Edit.DbValue = rsNew["UserID_Edit"];
-			UploadFiles.Date_Edit.DbValue = rsNew["Date_Edit"];
+			UploadFiles.Row_Selected(ref row);
+			UploadFiles.UploadID.DbValue = row["UploadID"];
+			UploadFiles.CompanyID.DbValue = row["CompanyID"];
+			UploadFiles.zUpload.Upload.DbValue = row["Upload"];
+			UploadFiles.Title.DbValue = row["Title"];
+			UploadFiles.UserID_Add.DbValue = row["UserID_Add"];
+			UploadFiles.Date_Add.DbValue = row["Date_Add"];
+			UploadFiles.UserID_Edit.DbValue = row["UserID_Edit"];
+			UploadFiles.Date_Edit.DbValue = row["Date_Edit"];
 		}
 
 		// Load old record
@@ -463,7 +458,7 @@ public partial class UploadFilesadd
 
 			// Call Row Rendering event
 			UploadFiles.Row_Rendering();
-			if (UploadFiles.RowType == AspNetMaker9_Travel_System_Centralized.EW_ROWTYPE_VIEW) { // View row
+			if (UploadFiles.RowType == EW_ROWTYPE_VIEW) { // View row
 
 				// UploadID
 				UploadFiles.UploadID.ViewValue = UploadFiles.UploadID.CurrentValue;
@@ -682,24 +677,19 @@ public partial class UploadFilesadd
 			if (ew_Empty(UploadFiles.CompanyID.FormValue)) {
 				ew_AddMessage(ref gsFormError, Language.Phrase("EnterRequiredField") + " - " + UploadFiles.CompanyID.FldCaption);
 			}
-			string sCustomError = "";
 			bool ValidateForm = ew_Empty(gsFormError);
 
-			// Return validate result
-			bool bValidateFormResult = ValidateForm;
-
 			// Call Form Custom Validate event
-			sCustomError = "";
-			bValidateFormResult = bValidateFormResult && Form_CustomValidate(ref sCustomError);
+			string sCustomError = "";
+			ValidateForm = ValidateForm && Form_CustomValidate(ref sCustomError);
 			ew_AddMessage(ref gsFormError, sCustomError);
-			return bValidateFormResult;
+			return ValidateForm;
 		} // Validate form
 
 		//
 		// Add record
 		//
 		public bool AddRow(OrderedDictionary RsOld) {
-			bool result;
 			bool AddRow = false;
 			OrderedDictionary rsNew = new OrderedDictionary();
 			try {
@@ -750,7 +740,7 @@ public partial class UploadFilesadd
 				if (Operators.CompareString(UploadFiles.zUpload.Upload.Action, "2", false) == 0 ||
 					Operators.CompareString(UploadFiles.zUpload.Upload.Action, "3", false) == 0) {
 					if (ew_NotEmpty(UploadFiles.zUpload.Upload.DbValue))
-						ew_DeleteFile(Convert.ToString(ew_UploadPathEx(Conversions.ToString(true), UploadFiles.zUpload.UploadPath)) + Convert.ToString(UploadFiles.zUpload.Upload.DbValue));
+						ew_DeleteFile(ew_UploadPathEx(Conversions.ToString(true), UploadFiles.zUpload.UploadPath) + Convert.ToString(UploadFiles.zUpload.Upload.DbValue));
 				}
 
 				// Insert
@@ -783,8 +773,7 @@ public partial class UploadFilesadd
 				UploadFiles.Row_Inserted(RsOld, rsNew);
 			}
 			UploadFiles.zUpload.Upload.RemoveFromSession();
-			result = AddRow;
-			return result;
+			return AddRow;
 		}
 		// Page Load event
 		public void Page_Load() {
