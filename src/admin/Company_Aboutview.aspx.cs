@@ -171,7 +171,7 @@ public class Company_Aboutview : AspNetMaker9_Travel_System_Centralized, System.
 		public bool IsPageRequest() {
 			if (this.Company_About.UseTokenInUrl) {
 				bool bPageRequest = false;
-				if (this.ObjForm != null) bPageRequest = (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(this.Company_About.TableVar, this.ObjForm.GetValue("t"), false)));
+				if (this.ObjForm != null) bPageRequest = Operators.ConditionalCompareObjectEqual(this.Company_About.TableVar, this.ObjForm.GetValue("t"), false);
 				if (!(AspNetMaker9_Travel_System_Centralized.ew_Get("t") == "")) bPageRequest = (this.Company_About.TableVar == AspNetMaker9_Travel_System_Centralized.ew_Get("t"));
 				return bPageRequest;
 			} else { // No security check
@@ -350,9 +350,7 @@ public class Company_Aboutview : AspNetMaker9_Travel_System_Centralized, System.
 		public void Page_Main() {
 
 			// Setup action
-			bool bLoad = false;
 			string strRedirect = "";
-			bLoad = false; // No export
 			if (this.IsPageRequest()) { // Check request
 
 				// Load current record
@@ -367,12 +365,12 @@ public class Company_Aboutview : AspNetMaker9_Travel_System_Centralized, System.
 					case "I": // Get a record to display
 						if (! this.LoadRow()) { // Load Record based on key
 							if (AspNetMaker9_Travel_System_Centralized.ew_Empty(SuccessMessage) && AspNetMaker9_Travel_System_Centralized.ew_Empty(FailureMessage)) this.FailureMessage = this.Language.Phrase("NoRecord"); // No record found
-							strRedirect = "Company_Aboutlist.aspx"; // Not bLoad = false, return to list
+							strRedirect = "Company_Aboutlist.aspx"; // No matching record, return to list
 						}
 						break;
 				} // Switch
 			} else {
-				strRedirect = "Company_Aboutlist.aspx"; // Not bLoad = false, return to list
+				strRedirect = "Company_Aboutlist.aspx"; // Return to list
 			}
 			if (strRedirect != "") this.Page_Terminate(strRedirect);
 
@@ -494,7 +492,7 @@ public class Company_Aboutview : AspNetMaker9_Travel_System_Centralized, System.
 
 				// ApplicationIDs
 				if (AspNetMaker9_Travel_System_Centralized.ew_NotEmpty(this.Company_About.ApplicationIDs.CurrentValue)) {
-					this.arwrk = Convert.ToString(this.Company_About.ApplicationIDs.CurrentValue).Split(new Char[] {Convert.ToChar(",")});
+					this.arwrk = Convert.ToString(this.Company_About.ApplicationIDs.CurrentValue).Split(',');
 					sFilterWrk = "";
 					foreach (string arwrkItem in arwrk) {
 						long nApplicationID;
@@ -632,7 +630,7 @@ public class Company_Aboutview : AspNetMaker9_Travel_System_Centralized, System.
 			}
 
 			// Call Row Rendered event
-			if (this.Company_About.RowType != 6) // Search row
+			if (this.Company_About.RowType != EW_ROWTYPE_AGGREGATEINIT) // Aggregate row not rendered
 				this.Company_About.Row_Rendered();
 		}
 

@@ -99,8 +99,7 @@ public partial class SiteManagementview : AspNetMaker9_Travel_System_Centralized
 				ew_Write("<p class=\"ewSuccessMessage\">" + sSuccessMessage + "</p>");
 				set_ew_Session("Travel_System_Centralized_Success_Message", "");
 			}
-			string sFailureMessage;
-			sFailureMessage = FailureMessage;
+			string sFailureMessage = FailureMessage;
 			Message_Showing(ref sFailureMessage, "failure");
 			if (ew_NotEmpty(sFailureMessage)) {
 				ew_Write("<p class=\"ewErrorMessage\">" + sFailureMessage + "</p>");
@@ -117,18 +116,18 @@ public partial class SiteManagementview : AspNetMaker9_Travel_System_Centralized
 
 	// Show Page Header
 	public void ShowPageHeader() {
-		string PageHeader = this.PageHeader;
-		this.Page_DataRendering(ref PageHeader);
-		if (ew_NotEmpty(PageHeader))	// Header exists, display
-			ew_Write("<p class=\"aspnetmaker\">" + PageHeader + "</p>");
+		string sHeader = this.PageHeader;
+		this.Page_DataRendering(ref sHeader);
+		if (ew_NotEmpty(sHeader))	// Header exists, display
+			ew_Write("<p class=\"aspnetmaker\">" + sHeader + "</p>");
 	}
 
 	// Show Page Footer
 	public void ShowPageFooter() {
-		string PageFooter = this.PageFooter;
-		this.Page_DataRendered(ref PageFooter);
-		if (ew_NotEmpty(PageFooter))	// Footer exists, display
-			ew_Write("<p class=\"aspnetmaker\">" + PageFooter + "</p>");
+		string sFooter = this.PageFooter;
+		this.Page_DataRendered(ref sFooter);
+		if (ew_NotEmpty(sFooter))	// Footer exists, display
+			ew_Write("<p class=\"aspnetmaker\">" + sFooter + "</p>");
 	}
 	//
 	// Is page request
@@ -246,8 +245,7 @@ public partial class SiteManagementview : AspNetMaker9_Travel_System_Centralized
 	public void Page_Init()
 	{
 		AspNetMakerBase ThisPage = this;
-		cAdvancedSecurity sec = new cAdvancedSecurity(ref ThisPage);
-		this.Security = sec;
+		this.Security = new cAdvancedSecurity(ref ThisPage);
 
 		// Security
 		// Check security for current table
@@ -413,12 +411,12 @@ public partial class SiteManagementview : AspNetMaker9_Travel_System_Centralized
 	public bool LoadRow()
 	{
 		SqlDataReader dr = null;
-		string sSql = SiteManagement.KeyFilter;
-		SiteManagement.Row_Selecting(ref sSql);
-		SiteManagement.CurrentFilter = sSql;
-		string sWrkSql = SiteManagement.SQL;
+		string sFilter = SiteManagement.KeyFilter;
+		SiteManagement.Row_Selecting(ref sFilter);
+		SiteManagement.CurrentFilter = sFilter;
+		string sSql = SiteManagement.SQL;
 		try {
-			dr = Conn.GetTempDataReader(sWrkSql);
+			dr = Conn.GetTempDataReader(sSql);
 			if (!dr.Read()) {
 				return false;
 			} else {
@@ -650,7 +648,7 @@ public partial class SiteManagementview : AspNetMaker9_Travel_System_Centralized
 			if (!Information.IsDBNull(SiteManagement.Photo.Upload.DbValue)) {
 				SiteManagement.Photo.HrefValue = ew_UploadPathEx(Convert.ToString(false), SiteManagement.Photo.UploadPath) + ((ew_NotEmpty(SiteManagement.Photo.ViewValue)) ? Convert.ToString(SiteManagement.Photo.ViewValue) : Convert.ToString(SiteManagement.Photo.CurrentValue)); // Add prefix/suffix
 				SiteManagement.Photo.LinkAttrs["target"] = "_blank"; // Add target
-				if (((cTable)SiteManagement).Export != "") SiteManagement.Photo.HrefValue = ew_ConvertFullUrl(Convert.ToString(SiteManagement.Photo.HrefValue));
+				if (SiteManagement.Export != "") SiteManagement.Photo.HrefValue = ew_ConvertFullUrl(Convert.ToString(SiteManagement.Photo.HrefValue));
 			} else {
 				SiteManagement.Photo.HrefValue = "";
 			}
@@ -746,7 +744,7 @@ public partial class SiteManagementview : AspNetMaker9_Travel_System_Centralized
 			SiteManagement.Date_Edit.HrefValue = "";
 			SiteManagement.Date_Edit.TooltipValue = "";
 		}
-		if (SiteManagement.RowType != 6)
+		if (SiteManagement.RowType != EW_ROWTYPE_AGGREGATEINIT)
 			SiteManagement.Row_Rendered(); // Render row event
 	}
 
