@@ -410,8 +410,7 @@ public partial class AspNetMaker9_Travel_System_Centralized
 				if (Operators.CompareString(sWhereWrk, "", false) != 0)
 					sSqlWrk += " WHERE " + sWhereWrk;
 				sSqlWrk += " ORDER BY [LanguageName] Asc";
-				string sSqlWrk1 = sSqlWrk;
-				alwrk = this.Conn.GetRows(sSqlWrk1);
+				alwrk = this.Conn.GetRows(sSqlWrk);
 				alwrk.Insert(0, new OrderedDictionary());
 				((OrderedDictionary)alwrk[0])["0"] = "";
 				((OrderedDictionary)alwrk[0])["1"] = this.Language.Phrase("PleaseSelect");

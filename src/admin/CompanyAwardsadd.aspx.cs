@@ -30,16 +30,14 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 		__postvalues.Add(Request.Form);
 		Session["EW_FORM_VALUES"] = __postvalues;
 		CurrentPage = CompanyAwards_add;
-		CompanyAwards_add.Page_Init()
-		;
+		CompanyAwards_add.Page_Init();
 
 		// Setup output charset
 		Response.Buffer = true;
 		ew_Header(false);
 
 		// Page main processing
-		CompanyAwards_add.Page_Main()
-		;
+		CompanyAwards_add.Page_Main();
 	}
 
 	//
@@ -453,9 +451,7 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 			if (bPostBack) {
 				CompanyAwards.Photo.Upload.RestoreFromSession();
 			} else {
-				cFormObj objForm = ObjForm;
-				CompanyAwards.Photo.Upload.SetForm(ref objForm);
-				ObjForm = objForm;
+				CompanyAwards.Photo.Upload.SetForm(ref ObjForm);
 				if (!CompanyAwards.Photo.Upload.UploadFile()) {
 					ew_Write(CompanyAwards.Photo.Upload.Message);
 					Page_Terminate("");
@@ -645,8 +641,7 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 					if (Operators.CompareString(sWhereWrk, "", false) != 0)
 						sSqlWrk += " WHERE " + sWhereWrk;
 					sSqlWrk += " ORDER BY [Name_Unused] Asc";
-					string sSqlWrk1 = sSqlWrk;
-					drWrk = this.Conn.GetTempDataReader(sSqlWrk1);
+					drWrk = this.Conn.GetTempDataReader(sSqlWrk);
 					if (drWrk.Read()) {
 						CompanyAwards.CompanyID.ViewValue = drWrk["Name_Unused"];
 					} else {
@@ -698,8 +693,7 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 					}
 					if (Operators.CompareString(sWhereWrk, "", false) != 0)
 						sSqlWrk += " WHERE " + sWhereWrk;
-					string sSqlWrk1 = sSqlWrk;
-					drWrk = this.Conn.GetTempDataReader(sSqlWrk1);
+					drWrk = this.Conn.GetTempDataReader(sSqlWrk);
 					if (drWrk.Read()) {
 						CompanyAwards.UserID_Add.ViewValue = drWrk["FullName"];
 					} else {
@@ -728,8 +722,7 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 					}
 					if (Operators.CompareString(sWhereWrk, "", false) != 0)
 						sSqlWrk += " WHERE " + sWhereWrk;
-					string sSqlWrk1 = sSqlWrk;
-					drWrk = this.Conn.GetTempDataReader(sSqlWrk1);
+					drWrk = this.Conn.GetTempDataReader(sSqlWrk);
 					if (drWrk.Read()) {
 						CompanyAwards.UserID_Edit.ViewValue = drWrk["FullName"];
 					} else {
@@ -813,8 +806,7 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 				if (Operators.CompareString(sWhereWrk, "", false) != 0)
 					sSqlWrk += " WHERE " + sWhereWrk;
 				sSqlWrk += " ORDER BY [Name_Unused] Asc";
-				string sSqlWrk1 = sSqlWrk;
-				alwrk = this.Conn.GetRows(sSqlWrk1);
+				alwrk = this.Conn.GetRows(sSqlWrk);
 				alwrk.Insert(0, new OrderedDictionary());
 				((OrderedDictionary)alwrk[0])["0"] = "";
 				((OrderedDictionary)alwrk[0])["1"] = this.Language.Phrase("PleaseSelect");
@@ -888,7 +880,7 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 			if (CompanyAwards.RowType == EW_ROWTYPE_ADD || CompanyAwards.RowType == EW_ROWTYPE_EDIT || CompanyAwards.RowType == EW_ROWTYPE_SEARCH) { // Add/Edit/Search row
 				CompanyAwards.SetupFieldTitles();
 			}
-			if (CompanyAwards.RowType != 6) // Aggregate row not rendered
+			if (CompanyAwards.RowType != EW_ROWTYPE_AGGREGATEINIT) // Aggregate row not rendered
 			CompanyAwards.Row_Rendered();
 		}
 
@@ -907,7 +899,7 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 			}
 
 			// Check for file size
-			if (CompanyAwards.Photo.Upload.FileSize > 0L && CompanyAwards.Photo.Upload.FileSize > 2000000L) {
+			if (CompanyAwards.Photo.Upload.FileSize > 0L) {
 				if (CompanyAwards.Photo.Upload.FileSize > 2000000L)
 					ew_AddMessage(ref gsFormError, this.Language.Phrase("MaxFileSize").Replace("%s", Convert.ToString(2000000)));
 			}
@@ -1058,13 +1050,12 @@ public partial class CompanyAwardsadd : AspNetMaker9_Travel_System_Centralized
 			if (bInsertRow) {
 				if (Operators.CompareString(CompanyAwards.CurrentDetailTable, "CompanyAwardsDictionary", false) == 0 && CompanyAwardsDictionary.DetailAdd) {
 					CompanyAwardsDictionary.AwardsID.SessionValue = CompanyAwards.AwardsID.CurrentValue; // Set master key
-					AspNetMaker9_Travel_System_Centralized masterPage = this.ParentPage;
 					AspNetMaker9_Travel_System_Centralized parentPage = this.ParentPage;
 					cCompanyAwardsDictionary_grid grid = new cCompanyAwardsDictionary_grid(ref parentPage);
 					this.ParentPage = parentPage;
-					masterPage.CompanyAwardsDictionary_grid = grid;
-					bInsertRow = this.ParentPage.CompanyAwardsDictionary_grid.GridInsert();
-					this.ParentPage.CompanyAwardsDictionary_grid.Dispose();
+					CompanyAwardsDictionary_grid = grid;
+					bInsertRow = CompanyAwardsDictionary_grid.GridInsert();
+					CompanyAwardsDictionary_grid.Dispose();
 				}
 			}
 
