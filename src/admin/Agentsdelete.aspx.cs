@@ -131,11 +131,11 @@ public class Agentsdelete : AspNetMaker9_Travel_System_Centralized, System.Web.S
 				ew_Write("<p class=\"ewMessage\">" + sMessage + "</p>");
 				set_ew_Session("Travel_System_Centralized_Message", "");
 			}
-			string sWarningMessage = SuccessMessage;
-			Message_Showing(ref sWarningMessage, "success");
-			if (ew_NotEmpty(sWarningMessage))
+			string sSuccessMessage = SuccessMessage;
+			Message_Showing(ref sSuccessMessage, "success");
+			if (ew_NotEmpty(sSuccessMessage))
 			{
-				ew_Write("<p class=\"ewSuccessMessage\">" + sWarningMessage + "</p>");
+				ew_Write("<p class=\"ewSuccessMessage\">" + sSuccessMessage + "</p>");
 				set_ew_Session("Travel_System_Centralized_Success_Message", "");
 			}
 			string sErrorMessage = FailureMessage;
@@ -416,11 +416,9 @@ public class Agentsdelete : AspNetMaker9_Travel_System_Centralized, System.Web.S
                     ew_SetDebugMsg(sCountSql);
                 TotalRecs = Conversions.ToInteger(Conn.ExecuteScalar(sCountSql));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
                 TotalRecs = -1;
-                ProjectData.ClearProjectError();
             }
             SqlDataReader rs = Conn.GetDataReader(sSql);
 
@@ -461,10 +459,8 @@ public class Agentsdelete : AspNetMaker9_Travel_System_Centralized, System.Web.S
                 }
                 LoadRowValues(ref rs);
 				return true;
-			} catch (Exception e) {
-				ProjectData.SetProjectError(e);
+			} catch (Exception) {
 				if (DEBUG_ENABLED) throw;
-				ProjectData.ClearProjectError();
 				return false;
 			} finally {
                 Conn.CloseTempDataReader();
@@ -710,10 +706,8 @@ public class Agentsdelete : AspNetMaker9_Travel_System_Centralized, System.Web.S
                     return DeleteRowsRet;
                 }
 			} catch (Exception e) {
-				ProjectData.SetProjectError(e);
 				if (DEBUG_ENABLED) throw;
 				FailureMessage = e.Message;
-				ProjectData.ClearProjectError();
 				return DeleteRowsRet;
 			}
 
@@ -751,10 +745,8 @@ public class Agentsdelete : AspNetMaker9_Travel_System_Centralized, System.Web.S
                     try {
                         Agents.Delete(ref rowDelete); // Delete
                     } catch (Exception ex) {
-                        ProjectData.SetProjectError(ex);
                         if (DEBUG_ENABLED) throw;
                         FailureMessage = ex.Message;
-                        ProjectData.ClearProjectError();
                         Conn.RollbackTrans();
                         return false;
                     }

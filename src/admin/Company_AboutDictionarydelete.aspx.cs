@@ -384,11 +384,9 @@ public class Company_AboutDictionarydelete : AspNetMaker9_Travel_System_Centrali
 					ew_SetDebugMsg(sCountSql);
 				TotalRecs = Conversions.ToInteger(Conn.ExecuteScalar(sCountSql));
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				TotalRecs = -1;
-				ProjectData.ClearProjectError();
 			}
 			SqlDataReader rs = Conn.GetDataReader(sSql);
 
@@ -546,10 +544,8 @@ public class Company_AboutDictionarydelete : AspNetMaker9_Travel_System_Centrali
 					return DeleteRowsRet;
 				}
 			} catch (Exception e) {
-				ProjectData.SetProjectError(e);
 				if (DEBUG_ENABLED) throw;
 				FailureMessage = e.Message;
-				ProjectData.ClearProjectError();
 				return DeleteRowsRet;
 			}
 
@@ -587,10 +583,8 @@ public class Company_AboutDictionarydelete : AspNetMaker9_Travel_System_Centrali
 					try {
 						Company_AboutDictionary.Delete(ref rowDelete); // Delete
 					} catch (Exception ex) {
-						ProjectData.SetProjectError(ex);
 						if (DEBUG_ENABLED) throw;
 						FailureMessage = ex.Message;
-						ProjectData.ClearProjectError();
 						DeleteRowsRet = false;
 						break;
 					}
