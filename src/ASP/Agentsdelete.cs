@@ -47,7 +47,7 @@ namespace ASP {
             __w.Write(Language.Phrase("Delete"));
             __w.Write("&nbsp;");
             __w.Write(Language.Phrase("TblTypeVIEW"));
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(Agents)).TableCaption);
+            __w.Write(Agents.TableCaption);
             __w.Write("</p>\r\n<p class=\"aspnetmaker\"><a href=\"");
             __w.Write(Agents.ReturnUrl);
             __w.Write("\">");
@@ -74,7 +74,7 @@ namespace ASP {
             __w.Write("<table class=\"ewGrid\"><tr><td class=\"ewGridContent\">\r\n");
             __w.Write("<div class=\"ewGridMiddlePanel\">\r\n");
             __w.Write("<table cellspacing=\"0\" class=\"ewTable ewTableSeparate\">\r\n");
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(Agents)).TableCustomInnerHtml);
+            __w.Write(Agents.TableCustomInnerHtml);
             __w.Write("\r\n\t<thead>\r\n\t<tr class=\"ewTableHeader\">\r\n");
             __w.Write("\t\t<td valign=\"top\">");
             __w.Write(Agents.AgentID.FldCaption);

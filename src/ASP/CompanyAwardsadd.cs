@@ -56,7 +56,7 @@ namespace ASP {
             __w.Write(Language.Phrase("Add"));
             __w.Write("&nbsp;");
             __w.Write(Language.Phrase("TblTypeTABLE"));
-            __w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).TableCaption);
+            __w.Write(CompanyAwards.TableCaption);
             __w.Write("</p>\r\n<p class=\"aspnetmaker\"><a href=\"");
             __w.Write(CompanyAwards.ReturnUrl);
             __w.Write("\">");
@@ -67,7 +67,7 @@ namespace ASP {
             this.WriteUTF8ResourceString(__w, 9091, 461, true);
             if ((CompanyAwards.CompanyID.Visible == true)) {
                 __w.Write("\r\n\t<tr id=\"r_CompanyID\"");
-                __w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+                __w.Write(CompanyAwards.RowAttributes);
                 __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
                 __w.Write(CompanyAwards.CompanyID.FldCaption);
                 __w.Write(Language.Phrase("FieldRequiredIndicator"));
@@ -104,7 +104,7 @@ namespace ASP {
             }
             if ((CompanyAwards.Name_Unused.Visible == true)) {
                 __w.Write("\r\n\t<tr id=\"r_Name_Unused\"");
-                __w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+                __w.Write(CompanyAwards.RowAttributes);
                 __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
                 __w.Write(CompanyAwards.Name_Unused.FldCaption);
                 __w.Write(Language.Phrase("FieldRequiredIndicator"));
@@ -121,7 +121,7 @@ namespace ASP {
             }
             if ((CompanyAwards.Domain.Visible == true)) {
                 __w.Write("\r\n\t<tr id=\"r_Domain\"");
-                __w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+                __w.Write(CompanyAwards.RowAttributes);
                 __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
                 __w.Write(CompanyAwards.Domain.FldCaption);
                 __w.Write("</td>\r\n\t\t<td");
@@ -137,7 +137,7 @@ namespace ASP {
             }
             if ((CompanyAwards.Photo.Visible == true)) {
                 __w.Write("\r\n\t<tr id=\"r_Photo\"");
-                __w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+                __w.Write(CompanyAwards.RowAttributes);
                 __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
                 __w.Write(CompanyAwards.Photo.FldCaption);
                 __w.Write(Language.Phrase("FieldRequiredIndicator"));
@@ -185,7 +185,7 @@ namespace ASP {
             }
             if ((CompanyAwards.Sort.Visible == true)) {
                 __w.Write("\r\n\t<tr id=\"r_Sort\"");
-                __w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+                __w.Write(CompanyAwards.RowAttributes);
                 __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
                 __w.Write(CompanyAwards.Sort.FldCaption);
                 __w.Write(Language.Phrase("FieldRequiredIndicator"));
@@ -202,7 +202,7 @@ namespace ASP {
             }
             if ((CompanyAwards.Show.Visible == true)) {
                 __w.Write("\r\n\t<tr id=\"r_Show\"");
-                __w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+                __w.Write(CompanyAwards.RowAttributes);
                 __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
                 __w.Write(CompanyAwards.Show.FldCaption);
                 __w.Write("</td>\r\n\t\t<td");

@@ -53,7 +53,7 @@ namespace ASP {
             @__w.Write(Language.Phrase("Add"));
             @__w.Write("&nbsp;");
             @__w.Write(Language.Phrase("TblTypeTABLE"));
-            @__w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(CompanyTermsDictionary)).TableCaption);
+            @__w.Write(CompanyTermsDictionary.TableCaption);
             @__w.Write("</p>\r\n<p class=\"aspnetmaker\"><a href=\"");
             @__w.Write(global::AspNetMaker9_Travel_System_Centralized.ew_HtmlEncode(((object)(CompanyTermsDictionary.ReturnUrl))));
             @__w.Write("\">");
@@ -64,7 +64,7 @@ namespace ASP {
             this.WriteUTF8ResourceString(@__w, 28958, 467, true);
             if ((CompanyTermsDictionary.CompanyTermsID.Visible)) {
                 @__w.Write("\r\n\t<tr id=\"r_CompanyTermsID\"");
-                @__w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(CompanyTermsDictionary)).RowAttributes);
+                @__w.Write(CompanyTermsDictionary.RowAttributes);
                 @__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
                 @__w.Write(CompanyTermsDictionary.CompanyTermsID.FldCaption);
                 @__w.Write("</td>\r\n\t\t<td");
@@ -113,7 +113,7 @@ namespace ASP {
             }
             if ((CompanyTermsDictionary.LanguageID.Visible)) {
                 @__w.Write("\r\n\t<tr id=\"r_LanguageID\"");
-                @__w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(CompanyTermsDictionary)).RowAttributes);
+                @__w.Write(CompanyTermsDictionary.RowAttributes);
                 @__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
                 @__w.Write(CompanyTermsDictionary.LanguageID.FldCaption);
                 @__w.Write(Language.Phrase("FieldRequiredIndicator"));
@@ -150,7 +150,7 @@ namespace ASP {
             }
             if ((CompanyTermsDictionary.Terms.Visible)) {
                 @__w.Write("\r\n\t<tr id=\"r_Terms\"");
-                @__w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(CompanyTermsDictionary)).RowAttributes);
+                @__w.Write(CompanyTermsDictionary.RowAttributes);
                 @__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
                 @__w.Write(CompanyTermsDictionary.Terms.FldCaption);
                 @__w.Write("</td>\r\n\t\t<td");

@@ -48,14 +48,14 @@ public class CompanyTermsDictionaryedit : global::CompanyTermsDictionaryedit {
 
 	private void __RenderContent(HtmlTextWriter __w, Control parameterContainer) {
 		this.WriteUTF8ResourceString(__w, 0, 906, true);
-		__w.Write(Convert.ToString(AspNetMaker9_Travel_System_Centralized.ew_JsEncode2(CompanyTermsDictionary.LanguageID.FldCaption)));
+		__w.Write(AspNetMaker9_Travel_System_Centralized.ew_JsEncode2(CompanyTermsDictionary.LanguageID.FldCaption));
 		this.WriteUTF8ResourceString(__w, 906, 1123, true);
 		__w.Write("\r\nCompanyTermsDictionary_edit.ValidateRequired = true; // uses JavaScript validation\r\n");
 		this.WriteUTF8ResourceString(__w, 2029, 1343, true);
 		__w.Write(Language.Phrase("Edit"));
 		__w.Write("&nbsp;");
 		__w.Write(Language.Phrase("TblTypeTABLE"));
-		__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)CompanyTermsDictionary).TableCaption);
+		__w.Write(CompanyTermsDictionary.TableCaption);
 		__w.Write("</p>\r\n<p class=\"aspnetmaker\"><a href=\"");
 		__w.Write(AspNetMaker9_Travel_System_Centralized.ew_HtmlEncode(CompanyTermsDictionary.ReturnUrl));
 		__w.Write("\">");
@@ -66,7 +66,7 @@ public class CompanyTermsDictionaryedit : global::CompanyTermsDictionaryedit {
 		this.WriteUTF8ResourceString(__w, 3372, 484, true);
 		if (CompanyTermsDictionary.CompanyTermsID.Visible) {
 			__w.Write("\r\n\t<tr id=\"r_CompanyTermsID\"");
-			__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)CompanyTermsDictionary).RowAttributes);
+			__w.Write(CompanyTermsDictionary.RowAttributes);
 			__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
 			__w.Write(CompanyTermsDictionary.CompanyTermsID.FldCaption);
 			__w.Write("</td>\r\n\t\t<td");
@@ -114,7 +114,7 @@ public class CompanyTermsDictionaryedit : global::CompanyTermsDictionaryedit {
 		}
 		if (CompanyTermsDictionary.LanguageID.Visible) {
 			__w.Write("\r\n\t<tr id=\"r_LanguageID\"");
-			__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)CompanyTermsDictionary).RowAttributes);
+			__w.Write(CompanyTermsDictionary.RowAttributes);
 			__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
 			__w.Write(CompanyTermsDictionary.LanguageID.FldCaption);
 			__w.Write(Language.Phrase("FieldRequiredIndicator"));
@@ -150,19 +150,17 @@ public class CompanyTermsDictionaryedit : global::CompanyTermsDictionaryedit {
 		}
 		if (CompanyTermsDictionary.Terms.Visible) {
 			__w.Write("\r\n\t<tr id=\"r_Terms\"");
-			__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)CompanyTermsDictionary).RowAttributes);
+			__w.Write(CompanyTermsDictionary.RowAttributes);
 			__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
 			__w.Write(CompanyTermsDictionary.Terms.FldCaption);
 			__w.Write("</td>\r\n\t\t<td");
 			__w.Write(CompanyTermsDictionary.Terms.CellAttributes);
-			__w.Write("><span id=\"el_Terms\">\r\n<textarea name=\"x_Terms\" id=\"x_Terms\" cols=\"35\" rows=\"4\"" +
-					"");
+			__w.Write("><span id=\"el_Terms\">\r\n<textarea name=\"x_Terms\" id=\"x_Terms\" cols=\"35\" rows=\"4\"");
 			__w.Write(CompanyTermsDictionary.Terms.EditAttributes);
 			__w.Write(">");
 			__w.Write(CompanyTermsDictionary.Terms.EditValue);
 			__w.Write("</textarea>\r\n<script type=\"text/javascript\">\r\n<!--\r\n");
-			if (CompanyTermsDictionary.Terms.ReadOnly) __w.Write("\r\nnew ew_ReadOnlyTextArea('x_Terms', 35*_width_multiplier, 4*_height_multiplier);\r\n" +
-					"");
+			if (CompanyTermsDictionary.Terms.ReadOnly) __w.Write("\r\nnew ew_ReadOnlyTextArea('x_Terms', 35*_width_multiplier, 4*_height_multiplier);\r\n");
 			else {
 				__w.Write("ew_DHTMLEditors.push(new ew_DHTMLEditor(\"x_Terms\", function() {\r\n\tvar oCKedito" +
 						"r = CKEDITOR.replace(\'x_Terms\', { width: 35*_width_multiplier, height: 4*_heigh" +

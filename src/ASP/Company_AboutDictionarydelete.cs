@@ -1,9 +1,6 @@
 namespace ASP
 {
 
-    /// <summary>
-    ///Company_AboutDictionarydelete 的派生类
-    ///</summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class Company_AboutDictionarydelete : global::Company_AboutDictionarydelete
     {

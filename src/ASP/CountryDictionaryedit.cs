@@ -20,14 +20,14 @@ namespace ASP
 			this.AppRelativeVirtualPath = "~/admin/CountryDictionaryedit.aspx";
 			if ((ASP.CountryDictionaryedit.__initialized == false))
 			{
-				ASP.CountryDictionaryedit.__stringResource = global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(this.ReadStringResource());
-				ASP.CountryDictionaryedit.__fileDependencies = global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(this.GetWrappedFileDependencies(new string[] {
+				ASP.CountryDictionaryedit.__stringResource = this.ReadStringResource();
+				ASP.CountryDictionaryedit.__fileDependencies = this.GetWrappedFileDependencies(new string[] {
                             "~/admin/CountryDictionaryedit.aspx",
                             "~/admin/ewmenu.ascx",
                             "~/admin/ewmenu.ascx.vb",
                             "~/admin/masterpage.master",
                             "~/admin/masterpage.master.vb",
-                            "~/admin/CountryDictionaryedit.aspx.vb"}));
+                            "~/admin/CountryDictionaryedit.aspx.vb"});
 				ASP.CountryDictionaryedit.__initialized = true;
 			}
 			this.Server.ScriptTimeout = 30000000;
@@ -60,14 +60,13 @@ namespace ASP
 			__w.Write(Language.Phrase("Edit"));
 			__w.Write("&nbsp;");
 			__w.Write(Language.Phrase("TblTypeVIEW"));
-			__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)CountryDictionary).TableCaption);
+			__w.Write(CountryDictionary.TableCaption);
 			__w.Write("</p>\r\n");
 			__w.Write("<p class=\"aspnetmaker\"><a href=\"");
 			__w.Write(CountryDictionary.ReturnUrl);
 			__w.Write("\">");
 			__w.Write(Language.Phrase("GoBack"));
 			__w.Write("</a></p>\r\n");
-			__w.Write("");
 			CountryDictionary_edit.ShowPageHeader();
 			CountryDictionary_edit.ShowMessage();
 			this.WriteUTF8ResourceString(__w, 17782, 464, true);
@@ -75,7 +74,7 @@ namespace ASP
 			{
 				__w.Write("\r\n");
 				__w.Write("\t<tr id=\"r_DictionaryID\"");
-				__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)CountryDictionary).RowAttributes);
+				__w.Write(CountryDictionary.RowAttributes);
 				__w.Write(">\r\n");
 				__w.Write("\t\t<td class=\"ewTableHeader\">");
 				__w.Write(CountryDictionary.DictionaryID.FldCaption);
@@ -104,7 +103,7 @@ namespace ASP
 			{
 				__w.Write("\r\n");
 				__w.Write("\t<tr id=\"r_zName\"");
-				__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)CountryDictionary).RowAttributes);
+				__w.Write(CountryDictionary.RowAttributes);
 				__w.Write(">\r\n");
 				__w.Write("\t\t<td class=\"ewTableHeader\">");
 				__w.Write(CountryDictionary.zName.FldCaption);
@@ -127,7 +126,7 @@ namespace ASP
 			{
 				__w.Write("\r\n");
 				__w.Write("\t<tr id=\"r_Summary\"");
-				__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)CountryDictionary).RowAttributes);
+				__w.Write(CountryDictionary.RowAttributes);
 				__w.Write(">\r\n");
 				__w.Write("\t\t<td class=\"ewTableHeader\">");
 				__w.Write(CountryDictionary.Summary.FldCaption);
@@ -149,7 +148,7 @@ namespace ASP
 			{
 				__w.Write("\r\n");
 				__w.Write("\t<tr id=\"r_Details\"");
-				__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)CountryDictionary).RowAttributes);
+				__w.Write(CountryDictionary.RowAttributes);
 				__w.Write(">\r\n");
 				__w.Write("\t\t<td class=\"ewTableHeader\">");
 				__w.Write(CountryDictionary.Details.FldCaption);
@@ -168,7 +167,6 @@ namespace ASP
 				{
 					__w.Write("\r\n");
 					__w.Write("new ew_ReadOnlyTextArea('x_Details', 35*_width_multiplier, 4*_height_multiplier);\r\n");
-					__w.Write("");
 				}
 				else
 				{
@@ -176,7 +174,6 @@ namespace ASP
 					__w.Write("\tvar oCKeditor = CKEDITOR.replace('x_Details', { width: 35*_width_multiplier, height: 4*_height_multiplier, autoUpdateElement: false, baseHref: 'ckeditor/'});\r\n");
 					__w.Write("\tthis.active = true;\r\n");
 					__w.Write("}));\r\n");
-					__w.Write("");
 				}
 				__w.Write("\r\n");
 				__w.Write("-->\r\n");
@@ -190,7 +187,7 @@ namespace ASP
 			{
 				__w.Write("\r\n");
 				__w.Write("\t<tr id=\"r_LanguageID\"");
-				__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)CountryDictionary).RowAttributes);
+				__w.Write(CountryDictionary.RowAttributes);
 				__w.Write(">\r\n");
 				__w.Write("\t\t<td class=\"ewTableHeader\">");
 				__w.Write(CountryDictionary.LanguageID.FldCaption);
@@ -218,7 +215,6 @@ namespace ASP
 			__w.Write(AspNetMaker9_Travel_System_Centralized.ew_BtnCaption(Language.Phrase("EditBtn")));
 			__w.Write("\" />\r\n");
 			__w.Write("</form>\r\n");
-			__w.Write("");
 			CountryDictionary_edit.ShowPageFooter();
 			this.WriteUTF8ResourceString(__w, 18246, 270, true);
 		}

@@ -52,7 +52,7 @@ UploadFiles_add.ValidateRequired = true; // uses JavaScript validation
             @__w.Write(@Language.@Phrase("Add"));
             @__w.Write("&nbsp;");
             @__w.Write(@Language.@Phrase("TblTypeTABLE"));
-            @__w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(@UploadFiles)).@TableCaption);
+            @__w.Write(@UploadFiles.@TableCaption);
             @__w.Write("</p>\r\n<p class=\"aspnetmaker\"><a href=\"");
             @__w.Write(@UploadFiles.@ReturnUrl);
             @__w.Write("\">");
@@ -64,14 +64,13 @@ UploadFiles_add.ValidateRequired = true; // uses JavaScript validation
             if (@UploadFiles.@CompanyID.@Visible) {
                 @__w.Write(@"
 	<tr id=""r_CompanyID""");
-                @__w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(@UploadFiles)).@RowAttributes);
+                @__w.Write(@UploadFiles.@RowAttributes);
                 @__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
                 @__w.Write(@UploadFiles.@CompanyID.@FldCaption);
                 @__w.Write(@Language.@Phrase("FieldRequiredIndicator"));
                 @__w.Write("</td>\r\n\t\t<td");
                 @__w.Write(@UploadFiles.@CompanyID.@CellAttributes);
-                @__w.Write("><span id=\"el_CompanyID\">\r\n<select id=\"x_CompanyID\" name=\"x_CompanyID\"" +
-                        "");
+                @__w.Write("><span id=\"el_CompanyID\">\r\n<select id=\"x_CompanyID\" name=\"x_CompanyID\"");
                 @__w.Write(@UploadFiles.@CompanyID.@EditAttributes);
                 @__w.Write(">\r\n");
                 emptywrk = true;
@@ -105,7 +104,7 @@ UploadFiles_add.ValidateRequired = true; // uses JavaScript validation
             if (@UploadFiles.@zUpload.@Visible) {
                 @__w.Write(@"
 	<tr id=""r_zUpload""");
-                @__w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(@UploadFiles)).@RowAttributes);
+                @__w.Write(@UploadFiles.@RowAttributes);
                 @__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
                 @__w.Write(@UploadFiles.@zUpload.@FldCaption);
                 @__w.Write("</td>\r\n\t\t<td");
@@ -159,7 +158,7 @@ UploadFiles_add.ValidateRequired = true; // uses JavaScript validation
             if (@UploadFiles.@Title.@Visible) {
                 @__w.Write(@"
 	<tr id=""r_Title""");
-                @__w.Write(((global::AspNetMaker9_Travel_System_Centralized.cTable)(@UploadFiles)).@RowAttributes);
+                @__w.Write(@UploadFiles.@RowAttributes);
                 @__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
                 @__w.Write(@UploadFiles.@Title.@FldCaption);
                 @__w.Write("</td>\r\n\t\t<td");
